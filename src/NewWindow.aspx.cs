@@ -46,12 +46,11 @@ namespace vbNavigationSnippet {
         /// Page_Load - This routine occurs every time the page is loaded.
         /// </summary>
         private void Page_Load(object sender, System.EventArgs e) {
-            BrowserWindow window = this.urlTarget;
-            window.URL = "Destination.aspx";
-            window.Top = 100;
-            window.Left = 100;
-            window.Width = 400;
-            window.Height = 400;
+            this.urlTarget.URL = "Destination.aspx";
+            this.urlTarget.Top = 100;
+            this.urlTarget.Left = 100;
+            this.urlTarget.Width = 400;
+            this.urlTarget.Height = 400;
             this.Page.DataBind();
         }
     }
