@@ -20,11 +20,11 @@ namespace vbNavigationSnippet {
                 return _butExecute;
             }
             set {
-                if ((_butExecute != null)) {
+                if (_butExecute != null) {
                     _butExecute.Click -= new System.EventHandler(butExecute_Click);
                 }
                 _butExecute = value;
-                if ((_butExecute != null)) {
+                if (_butExecute != null) {
                     _butExecute.Click += new System.EventHandler(butExecute_Click);
                 }
             }
@@ -65,7 +65,7 @@ namespace vbNavigationSnippet {
         private void butExecute_Click(object sender, System.EventArgs e) {
             System.IO.StringWriter writer = new System.IO.StringWriter();
             Server.Execute("Table.aspx", writer);
-            this.litTable.Text = ("<h2>Table Results</h2>" + writer.ToString());
+            this.litTable.Text = "<h2>Table Results</h2>" + writer.ToString();
         }
     }
 }

@@ -22,11 +22,11 @@ namespace vbNavigationSnippet {
                 return _LinkButton1;
             }
             set {
-                if ((_LinkButton1 != null)) {
+                if (_LinkButton1 != null) {
                     _LinkButton1.Click -= new System.EventHandler(LinkButton1_Click);
                 }
                 _LinkButton1 = value;
-                if ((_LinkButton1 != null)) {
+                if (_LinkButton1 != null) {
                     _LinkButton1.Click += new System.EventHandler(LinkButton1_Click);
                 }
             }
@@ -37,11 +37,11 @@ namespace vbNavigationSnippet {
                 return _imgTransfer;
             }
             set {
-                if ((_imgTransfer != null)) {
+                if (_imgTransfer != null) {
                     _imgTransfer.Click -= new System.Web.UI.ImageClickEventHandler(imgTransfer_Click);
                 }
                 _imgTransfer = value;
-                if ((_imgTransfer != null)) {
+                if (_imgTransfer != null) {
                     _imgTransfer.Click += new System.Web.UI.ImageClickEventHandler(imgTransfer_Click);
                 }
             }

@@ -43,8 +43,8 @@ namespace vbNavigationSnippet {
         /// Page_Load - This routine occurs every time the page is loaded.
         /// </summary>
         private void Page_Load(object sender, System.EventArgs e) {
-            Response.Write(("TextBox1.Text: " + Server.HtmlEncode(Request.Form["TextBox1"]) + "<br>"));
-            Response.Write(("ImageButton X, Y coords: " + Server.HtmlEncode(Request.Form["imgTransfer.x"]) + ", " + Server.HtmlEncode(Request.Form["imgTransfer.y"]) + "<br>"));
+            Response.Write("TextBox1.Text: " + Server.HtmlEncode(Request.Form["TextBox1"]) + "<br>");
+            Response.Write("ImageButton X, Y coords: " + Server.HtmlEncode(Request.Form["imgTransfer.x"]) + ", " + Server.HtmlEncode(Request.Form["imgTransfer.y"]) + "<br>");
         }
     }
 }
