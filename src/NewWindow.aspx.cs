@@ -94,12 +94,13 @@ namespace vbNavigationSnippet {
             this.Width = 0;
             this.Top = 0;
             this.Left = 0;
+            // False
             this.ChannelMode = 0;
-            // False
-            this.Directories = 1;
             // True
-            this.FullScreen = 0;
+            this.Directories = 1;
             // False
+            this.FullScreen = 0;
+            // True
             this.Location = 1;
             // True
             this.Resizable = 1;
@@ -111,7 +112,6 @@ namespace vbNavigationSnippet {
             this.TitleBar = 1;
             // True
             this.ToolBar = 1;
-            // True
             this.MenuBar = 1;
         }
     }
